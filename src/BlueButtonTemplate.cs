@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Mineza.ButtonTemplate
+{
+    public class BlueButtonTemplate : Button
+    {
+        public BlueButtonTemplate()
+        {
+            // Normal style key "BlueSkin", highlight "ElseBlueSkin", both from ButtonTpl.xaml.
+            TemplateButton tb = new TemplateButton("BlueSkin", "ElseBlueSkin", this);
+        }
+    }
+}
