@@ -8,7 +8,7 @@ namespace Mineza.ButtonTemplate
         public BlackButtonTemplate()
         {
             // Normal style key "BlackSkin", highlight "ElseBlackSkin", both from ButtonTpl.xaml.
-            TemplateButton tb = new TemplateButton("BlackSkin", "ElseBlackSkin", this);
+            new TemplateButton("BlackSkin", "ElseBlackSkin", this);
         }
     }
 }

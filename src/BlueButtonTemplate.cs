@@ -8,7 +8,7 @@ namespace Mineza.ButtonTemplate
         public BlueButtonTemplate()
         {
             // Normal style key "BlueSkin", highlight "ElseBlueSkin", both from ButtonTpl.xaml.
-            TemplateButton tb = new TemplateButton("BlueSkin", "ElseBlueSkin", this);
+            new TemplateButton("BlueSkin", "ElseBlueSkin", this);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Mineza.ButtonTemplate
         public RedButtonTemplate()
         {
             // Normal style key "RedSkin", highlight "ElseRedSkin", both from ButtonTpl.xaml.
-            TemplateButton tb = new TemplateButton("RedSkin", "ElseRedSkin", this);
+            new TemplateButton("RedSkin", "ElseRedSkin", this);
         }
     }
 }
