@@ -30,8 +30,8 @@ namespace Mineza.ButtonTemplate
                 string url = "/Mineza.ButtonTemplate;component/ButtonTpl.xaml";
                 rd.Source =new Uri(url, UriKind.RelativeOrAbsolute);
                 this.Resources.MergedDictionaries.Add(rd);
-                // Throws if the key is absent; the catch only shows a message, and the handlers
-                // are still attached below.
+                // An absent key gives a null style; a dictionary that fails to load throws, the catch
+                // only shows a message, and the handlers are still attached below.
                 btn.Style =(Style)rd[_Tag];
             }
             catch (Exception e)
